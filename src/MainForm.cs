@@ -87,9 +87,10 @@ namespace EasyReplaceText
                 // A multi-select pick comes from one folder, so the first file gives the folder
                 // for mask searches.
                 sourceDirectory = fi.Directory;
-                listViewFiles.Items.Clear();
                 // Clearing the mask makes the list show the picked files again.
                 textBoxCustomMask.Text = "";
+                // Cleared after the mask, or the rows its handler adds would be listed twice.
+                listViewFiles.Items.Clear();
                 for (int i = 0; i < selectedFiles.Length; i++)
                 {
                     FileInfo fi2 = new FileInfo(selectedFiles[i]);
@@ -439,7 +440,7 @@ namespace EasyReplaceText
         }
         private void OnEnglishClick(object sender, EventArgs e)
         {
-            ApplyLanguage("en-EN");
+            ApplyLanguage("en-US");
             CheckLanguageItem((ToolStripMenuItem)sender);
         }
         private void CheckLanguageItem(ToolStripMenuItem checkItem)
