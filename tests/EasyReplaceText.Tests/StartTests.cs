@@ -16,7 +16,6 @@ namespace EasyReplaceText.Tests
             // Mono's CreationTime on Linux follows the last write. 240 whole hours are kept.
             Directory.SetLastWriteTime(old, DateTime.Now.AddHours(-241.5));
             Directory.SetLastWriteTime(recent, DateTime.Now.AddHours(-240.5));
-            Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
 
             Start();
 

@@ -27,6 +27,12 @@ namespace EasyReplaceText.Tests
         protected readonly List<string> Boxes = new List<string>();
         protected MainForm Form;
 
+        protected UiTest()
+        {
+            // The English texts, unless a test switches the language itself.
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
+        }
+
         protected void Start()
         {
             Form = new MainForm();
