@@ -379,8 +379,9 @@ namespace EasyReplaceText
                 }
                 // Both files are written to the working directory under fixed names and
                 // overwritten on each call. A missing resource ends in the message box.
-                Bitmap bmp = new Bitmap(this.GetType().Assembly.GetManifestResourceStream(resource1));
-                bmp.Save(dest1);
+                using (Stream png = this.GetType().Assembly.GetManifestResourceStream(resource1))
+                using (Bitmap bmp = new Bitmap(png))
+                    bmp.Save(dest1);
                 StreamReader sr = new StreamReader(this.GetType().Assembly.GetManifestResourceStream(resource));
                 string fileContents = sr.ReadToEnd();
                 sr.Close(); 
