@@ -68,21 +68,21 @@ namespace EasyReplaceText
         }
         private void OnSelectFilesClick(object sender, EventArgs e)
         {
-            OpenFileDialog o  = new OpenFileDialog { RestoreDirectory = false, Multiselect = true };
+            OpenFileDialog dialog  = new OpenFileDialog { RestoreDirectory = false, Multiselect = true };
             // Each Tag is an OpenFileDialog filter string of "description|pattern" pairs. If no
             // item is checked, the default filter is kept.
-            foreach (ToolStripMenuItem i in fileMaskToolStripMenuItem.DropDownItems)
+            foreach (ToolStripMenuItem item in fileMaskToolStripMenuItem.DropDownItems)
             {
-                if (i.Checked)
+                if (item.Checked)
                 {
-                    o.Filter = i.Tag.ToString();
+                    dialog.Filter = item.Tag.ToString();
                     break;
                 }
             }
            
-            if (o.ShowDialog() == DialogResult.OK)
+            if (dialog.ShowDialog() == DialogResult.OK)
             {
-                selectedFiles = o.FileNames;
+                selectedFiles = dialog.FileNames;
                 FileInfo fi = new FileInfo(selectedFiles[0]);
                 // A multi-select pick comes from one folder, so the first file gives the folder
                 // for mask searches.
@@ -192,9 +192,9 @@ namespace EasyReplaceText
             {
                 StartReplace();
             }
-            catch (Exception g)
+            catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(g.Message);
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
 
         }
@@ -225,23 +225,23 @@ namespace EasyReplaceText
                 return;
             }
 
-            ReplaceJob dp = new ReplaceJob();
+            ReplaceJob job = new ReplaceJob();
             for (int i = 0; i < listViewFiles.Items.Count; i++)
             {
                 // Clears the results of a previous run so stale counts do not remain.
                 listViewFiles.Items[i].SubItems[3].Text = " ";
                 listViewFiles.Items[i].SubItems[4].Text = " ";
                 // Job index equals list row index; ProcessFiles writes results back by that index.
-                dp._mm2.Add( listViewFiles.Items[i].Tag.ToString());
+                job._mm2.Add( listViewFiles.Items[i].Tag.ToString());
             }
 
-            ReplaceWorker b = new ReplaceWorker();
-            b.f5_ = this;
-            b._323(dp);
+            ReplaceWorker worker = new ReplaceWorker();
+            worker.f5_ = this;
+            worker._323(job);
 
 
         }
-        public void ProcessFiles(ReplaceJob dp, BackgroundWorker bw)
+        public void ProcessFiles(ReplaceJob job, BackgroundWorker bw)
         {
             DirectoryInfo dif = Directory.CreateDirectory(archivePath);
             DateTime dt = DateTime.Now;
@@ -252,7 +252,7 @@ namespace EasyReplaceText
             // no empty folder.
             bool flagCreateDif = false;
             bw.ReportProgress(0, 100);
-            for (int i = 0; i < dp._mm2.Count; i++)
+            for (int i = 0; i < job._mm2.Count; i++)
             {
                 // Checked only between files: a file being rewritten is finished, and files
                 // already changed stay changed.
@@ -262,8 +262,8 @@ namespace EasyReplaceText
                 }
                 // The returned encoding is used for both the read and the write, so the rewritten
                 // file keeps the encoding it was read in.
-                Encoding ec = EncodingHelper.FileEncodingDetector._df45(dp._mm2[i]);
-                StreamReader sr = new StreamReader(dp._mm2[i], ec);
+                Encoding ec = EncodingHelper.FileEncodingDetector._df45(job._mm2[i]);
+                StreamReader sr = new StreamReader(job._mm2[i], ec);
                 string text = sr.ReadToEnd();
                 // The reader must release the file before the writer reopens the same path.
                 sr.Close();
@@ -278,14 +278,14 @@ namespace EasyReplaceText
                         flagCreateDif = true;
                     }
                     // The backup must come before the write, or it would hold the replaced text.
-                    BackupFile(dif.FullName, dp._mm2[i]);
+                    BackupFile(dif.FullName, job._mm2[i]);
                     // Matches do not overlap: "aa" in "aaa" counts 1.
                     MatchCollection fm = Regex.Matches(text, s, RegexOptions.Singleline);
                     SetCellText(fm.Count.ToString(), i, 3);
                     // Doubling "$" keeps the replacement literal instead of a substitution
                     // reference.
                     string ft = Regex.Replace(text, s, textBoxReplace.Text.Replace("$", "$$"), RegexOptions.Singleline);
-                    StreamWriter sw = new StreamWriter(dp._mm2[i], false, ec);
+                    StreamWriter sw = new StreamWriter(job._mm2[i], false, ec);
                     sw.Write(ft);
                     sw.Close();
                     SetCellText("Ok", i, 4);
@@ -296,11 +296,11 @@ namespace EasyReplaceText
                 }
 
                 // With four files, i = 0..3 gives 0, 25, 50, 75; this loop never reports 100.
-                int n = (int)Math.Round(100.0 / dp._mm2.Count * i);
+                int n = (int)Math.Round(100.0 / job._mm2.Count * i);
                 bw.ReportProgress(n, 100);
             }
         }
-        private delegate void SetCellTextHandler(string a, int i, int j);
+        private delegate void SetCellTextHandler(string text, int row, int column);
 
         private void BackupFile(string targetDirectory, string filePath)
         {
@@ -314,19 +314,19 @@ namespace EasyReplaceText
         } 
         private void CleanupOldArchives()
         {
-            DirectoryInfo fi = new DirectoryInfo(archivePath);
-            if (fi.Exists)
+            DirectoryInfo archive = new DirectoryInfo(archivePath);
+            if (archive.Exists)
             {
-                DirectoryInfo[] a = fi.GetDirectories();
-                for (int i = 0; i < a.Length; i++)
+                DirectoryInfo[] runFolders = archive.GetDirectories();
+                for (int i = 0; i < runFolders.Length; i++)
                 {
-                    DateTime dt = a[i].CreationTime;
+                    DateTime dt = runFolders[i].CreationTime;
                     TimeSpan ts = DateTime.Now.Subtract(dt);
                     // Ticks / 10^7 gives seconds, then hours by integer division. A folder is
                     // deleted only at 241 whole hours or more; 240 h 59 min is kept.
                     if ((ts.Ticks / 10000000) / 60 / 60 > 240)
                     {
-                        a[i].Delete(true);
+                        runFolders[i].Delete(true);
                     }
                 }
             }
@@ -335,29 +335,29 @@ namespace EasyReplaceText
         {
             // Width 435 gives (435 - 35) / 4 - 5 = 95 for each of the four columns, leaving 20 px
             // spare.
-            int  x = (listViewFiles.Width - firstColumnWidth) / 4 - 5;
+            int  columnWidth = (listViewFiles.Width - firstColumnWidth) / 4 - 5;
             listViewFiles.Columns[0].Width = firstColumnWidth;
-            listViewFiles.Columns[1].Width = x;
-            listViewFiles.Columns[2].Width = x;
-            listViewFiles.Columns[3].Width = x;
-            listViewFiles.Columns[4].Width = x;
+            listViewFiles.Columns[1].Width = columnWidth;
+            listViewFiles.Columns[2].Width = columnWidth;
+            listViewFiles.Columns[3].Width = columnWidth;
+            listViewFiles.Columns[4].Width = columnWidth;
             listViewFiles.Refresh();
         }
         private void OnListViewResize(object sender, EventArgs e)
         {
-            int x = (listViewFiles.Width - firstColumnWidth) / 4 - 5;
+            int columnWidth = (listViewFiles.Width - firstColumnWidth) / 4 - 5;
             listViewFiles.Columns[0].Width = firstColumnWidth;
-            listViewFiles.Columns[1].Width = x;
-            listViewFiles.Columns[2].Width = x;
-            listViewFiles.Columns[3].Width = x;
-            listViewFiles.Columns[4].Width = x;
+            listViewFiles.Columns[1].Width = columnWidth;
+            listViewFiles.Columns[2].Width = columnWidth;
+            listViewFiles.Columns[3].Width = columnWidth;
+            listViewFiles.Columns[4].Width = columnWidth;
             listViewFiles.Refresh();
         }
 
         private void OnAboutClick(object sender, EventArgs e)
         {
-            AboutForm a = new AboutForm(Thread.CurrentThread.CurrentUICulture.Name);
-            a.ShowDialog();
+            AboutForm about = new AboutForm(Thread.CurrentThread.CurrentUICulture.Name);
+            about.ShowDialog();
         }
 
         private void OnHelpClick(object sender, EventArgs e)
@@ -397,19 +397,19 @@ namespace EasyReplaceText
             }
 
         }
-        private void SetCellText(string d, int i, int j)
+        private void SetCellText(string text, int row, int column)
         {
             if (listViewFiles.InvokeRequired)
             {
-                SetCellTextHandler k = new SetCellTextHandler(SetCellText);
+                SetCellTextHandler handler = new SetCellTextHandler(SetCellText);
                 // Invoke runs the update on the UI thread and waits, so the caller blocks until
                 // the cell is set.
-                Invoke(k, new object[] { d, i, j });
+                Invoke(handler, new object[] { text, row, column });
                 return;
             }
-            listViewFiles.Items[i].SubItems[j].Text = d;
+            listViewFiles.Items[row].SubItems[column].Text = text;
             // Scrolls to the row just processed.
-            listViewFiles.EnsureVisible(i);
+            listViewFiles.EnsureVisible(row);
         }
 
         private void OnViewArchiveClick(object sender, EventArgs e)
@@ -418,18 +418,18 @@ namespace EasyReplaceText
             {
                 Process.Start(archivePath );
             }
-            catch (Exception b)
+            catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(b.Message);
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
 
         }
 
         private void OnFileMaskClick(object sender, EventArgs e)
         {
-            foreach (ToolStripMenuItem a in fileMaskToolStripMenuItem.DropDownItems)
+            foreach (ToolStripMenuItem item in fileMaskToolStripMenuItem.DropDownItems)
             {
-                a.Checked = false;
+                item.Checked = false;
             }
             ((ToolStripMenuItem)sender).Checked = true;
         }

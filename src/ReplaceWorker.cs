@@ -25,9 +25,9 @@ namespace n4D
             }
         }
 
-        public void _323(ReplaceJob dp)
+        public void _323(ReplaceJob job)
         {
-            job = dp;
+            this.job = job;
             ShowDialog(f5_);
         }
 
