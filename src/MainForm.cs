@@ -322,9 +322,9 @@ namespace EasyReplaceText
                 {
                     DateTime dt = runFolders[i].CreationTime;
                     TimeSpan ts = DateTime.Now.Subtract(dt);
-                    // Ticks / 10^7 gives seconds, then hours by integer division. A folder is
-                    // deleted only at 241 whole hours or more; 240 h 59 min is kept.
-                    if ((ts.Ticks / 10000000) / 60 / 60 > 240)
+                    // Whole seconds, then whole hours by integer division. A folder is deleted only
+                    // at 241 whole hours or more; 240 h 59 min is kept.
+                    if ((ts.Ticks / TimeSpan.TicksPerSecond) / 60 / 60 > 240)
                     {
                         runFolders[i].Delete(true);
                     }
